@@ -101,7 +101,7 @@ namespace BoxFirma
 
         public static string version = "60.103";
 
-        public static string server = "server=203.0.113.10; ";
+        public static string server = "server=" + (Environment.GetEnvironmentVariable("BOXFIRMA_SERVER") ?? "203.0.113.10") + "; ";
         public static string database = "database=";
         public static string Uid = "; Uid=comunbox_net ;";
         public static string pwd = "pwd=<DB_PASSWORD>;";
