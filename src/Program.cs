@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Net;
 using System.Net.Security;
 using System.Runtime.InteropServices;
@@ -88,7 +89,7 @@ namespace BoxFirma
             }
         }
 
-        public static string postString = string.Format("user={0}&pass={1}&net={2}", "admin_demo", "<DEMO_PASSWORD>", "yes");
+        public static string postString = string.Format("user={0}&pass={1}&net={2}", ConfigurationManager.AppSettings["user"], ConfigurationManager.AppSettings["pass"], "yes");
         public static string bdComunbox = "comunbox_fincas"; 
         public static string bdFincas = "";
         public static string userLogin = "";
@@ -101,10 +102,10 @@ namespace BoxFirma
 
         public static string version = "60.103";
 
-        public static string server = "server=" + (Environment.GetEnvironmentVariable("BOXFIRMA_SERVER") ?? "203.0.113.10") + "; ";
+        public static string server = "server=" + (Environment.GetEnvironmentVariable("BOXFIRMA_SERVER") ?? ConfigurationManager.AppSettings["server"]) + "; ";
         public static string database = "database=";
-        public static string Uid = "; Uid=comunbox_net ;";
-        public static string pwd = "pwd=<DB_PASSWORD>;";
+        public static string Uid = "; Uid=" + ConfigurationManager.AppSettings["Uid"] + " ;";
+        public static string pwd = "pwd=" + ConfigurationManager.AppSettings["pwd"] + ";";
 
         /// <summary>
         /// Built once, when the class is first used. bdFincas is still empty then, so later
