@@ -78,7 +78,7 @@ namespace BoxFirma
         {
             try
             {
-                System.Net.IPHostEntry d = System.Net.Dns.GetHostEntry("signing-service.example");
+                Dns.GetHostEntry("signing-service.example");
                 internet = true;
                 return true;
             }
