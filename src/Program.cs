@@ -3,7 +3,6 @@ using System.Configuration;
 using System.Net;
 using System.Net.Security;
 using System.Runtime.InteropServices;
-using System.Security.Cryptography.X509Certificates;
 using System.Threading;
 using System.Windows.Forms;
 
@@ -33,7 +32,7 @@ namespace BoxFirma
         {
             // Accepts a server certificate only when SslPolicyErrors is None. Each call adds
             // another handler to the shared callback instead of replacing the existing one.
-            ServicePointManager.ServerCertificateValidationCallback += new RemoteCertificateValidationCallback((sender, certificate, chain, sslPolicyErrors) => { return sslPolicyErrors == SslPolicyErrors.None; });
+            ServicePointManager.ServerCertificateValidationCallback += (sender, certificate, chain, sslPolicyErrors) => sslPolicyErrors == SslPolicyErrors.None;
             // Runs before the single-instance check, so a second copy also does the DNS lookup
             // before it exits.
             AccesoInternet();
